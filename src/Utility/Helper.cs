@@ -14,9 +14,8 @@ namespace LanvaNo.Multiplayer.Utility
             foreach (StackFrame sf in st.GetFrames())
             {
                 MethodBase callingMethod = sf.GetMethod();
-                // Skips this helper's own frame by name, so any other method also named DumpStack
-                // is skipped too.
-                if (callingMethod.Name == "DumpStack")
+                // Skips this helper's own frame.
+                if (callingMethod.Name == "DumpStack" && callingMethod.DeclaringType == typeof(Helper))
                     continue;
                 Log.WriteLine("\t" + callingMethod.ReflectedType + "::" + callingMethod.Name + "( " + sf.GetFileName() + " : " + sf.GetFileLineNumber() + " )");
 

@@ -1,0 +1,7 @@
+namespace LanvaNo.Multiplayer.Model
+{
+    [System.Serializable]
+    public class MMORoom
+    {
+    }
+}
